@@ -5,8 +5,6 @@ using System.Diagnostics;
 using System.IO;
 using Microsoft.Win32;
 using System.Windows.Forms;
-using OSIsoft.PISDKCommon;
-using OSIsoft.PISDK;
 using OSIsoft.PISDKControls;
 
 namespace About_PISDK

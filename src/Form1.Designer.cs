@@ -177,6 +177,11 @@ namespace About_PISDK
 
         private void initializeCustomComp2()
         {
+            // The SDK group is shown first; the tools group waits in hiddenTopNode for its button.
+            hiddenTopNode = treeView1.Nodes[1];
+            hiddenTopNode.Remove();
+            activeButton = piSDKButton;
+            piSDKButton.BackColor = Color.LightSkyBlue;
         }
         #endregion
 
@@ -456,7 +461,6 @@ namespace About_PISDK
             // 
             // TopToolStripPanel
             // 
-            this.TopToolStripPanel.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.TopToolStripPanel, "TopToolStripPanel");
             this.TopToolStripPanel.Name = "TopToolStripPanel";
             this.TopToolStripPanel.Orientation = System.Windows.Forms.Orientation.Horizontal;
@@ -619,6 +623,7 @@ namespace About_PISDK
             // 
             this.servicesMenuItem.Name = "servicesMenuItem";
             resources.ApplyResources(this.servicesMenuItem, "servicesMenuItem");
+            this.servicesMenuItem.Click += new System.EventHandler(this.servicesMenuItem_Click);
             // 
             // toolStripMenuItem3
             // 
@@ -636,6 +641,7 @@ namespace About_PISDK
             this.showToolBarToolStripMenuItem.CheckOnClick = true;
             this.showToolBarToolStripMenuItem.Name = "showToolBarToolStripMenuItem";
             resources.ApplyResources(this.showToolBarToolStripMenuItem, "showToolBarToolStripMenuItem");
+            this.showToolBarToolStripMenuItem.Click += new System.EventHandler(this.showMenubarToolStripMenuItem_Click);
             // 
             // toolStripSeparator18
             // 

@@ -111,12 +111,12 @@ namespace About_PISDK
 
                 this.Size = Properties.Settings.Default.Size;
                 this.splitContainer1.SplitterDistance = Properties.Settings.Default.SplitDistance;
-                // Nodes[0] and Nodes[1] are the two top-level nodes from the designer. FormClosing
-                // stores their collapsed state under the same two settings.
+                // Nodes[0] is the shown group and hiddenTopNode the held one. FormClosing stores
+                // their collapsed state under the same two settings.
                 if (!Properties.Settings.Default.TreeNode1Closed)
                     treeView1.Nodes[0].Expand();
                 if (!Properties.Settings.Default.TreeNode2Closed)
-                    treeView1.Nodes[1].Expand();
+                    hiddenTopNode.Expand();
                 f1HelpProvider.HelpNamespace = OSIsoft.PISDKControls.Utility.getHelpFile("PISDKUtility.chm");
             }
             catch (Exception ex1) { }
@@ -186,7 +186,7 @@ namespace About_PISDK
                 Properties.Settings.Default.MinimizeToTray = this.MinimizeToTray;
                 Properties.Settings.Default.MinimizedIconOnly = this.MinimizedIconOnly;
                 Properties.Settings.Default.TreeNode1Closed = !treeView1.Nodes[0].IsExpanded;
-                Properties.Settings.Default.TreeNode2Closed = !treeView1.Nodes[1].IsExpanded;
+                Properties.Settings.Default.TreeNode2Closed = !hiddenTopNode.IsExpanded;
                 Properties.Settings.Default.Size = this.Size;
                 Properties.Settings.Default.SplitDistance = splitContainer1.SplitterDistance;
 
@@ -446,7 +446,7 @@ namespace About_PISDK
             if (WindowState == FormWindowState.Minimized)
             {
                 nodeExpanded[0] = treeView1.Nodes[0].IsExpanded;
-                nodeExpanded[1] = treeView1.Nodes[1].IsExpanded;
+                nodeExpanded[1] = hiddenTopNode.IsExpanded;
                 ShowInTaskbar = !minimizeToTray;
                 aboutBoxNotifyIcon.Visible = true;
             }
@@ -843,6 +843,7 @@ namespace About_PISDK
 
         private void minimizedIconOnlyToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            MinimizedIconOnly = !this.minimizedIconOnlyToolStripMenuItem.Checked;
         }
 
         private void SrvRunItemClick(object sender, EventArgs e)
@@ -1001,7 +1002,7 @@ namespace About_PISDK
                 if (nodeExpanded[0])
                     treeView1.Nodes[0].Expand();
                 if (nodeExpanded[1])
-                    treeView1.Nodes[1].Expand();
+                    hiddenTopNode.Expand();
             }
             else
             {

@@ -6,7 +6,6 @@ using System.Globalization;
 
 using Microsoft.Win32;
 
-using OSIsoft.PISDK;
 using PISDKCommon;
 
 namespace About_PISDK
@@ -48,7 +47,7 @@ namespace About_PISDK
         private int langDefType;
 
         private int langID;
-        private PISDK.PISDK piSDK;
+        private PISDK.PISDKClass piSDK;
         private PISDK.IPISDKOptions iSDKOptions;
 
         private bool isFormLoading = true;
@@ -57,6 +56,66 @@ namespace About_PISDK
         public LanguageSetupFrm()
         {
             InitializeComponent();            
+        }
+
+        /// <summary>
+        /// Shows the user, system and region language IDs of this machine and the language saved
+        /// in the SDK's UILANGUAGE option, then lets the change handlers act.
+        /// </summary>
+        private void LanguageSetupFrm_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                this.userLangID = GetUserDefaultUILanguage();
+                this.systemLangID = GetSystemDefaultUILanguage();
+                this.regionLangID = GetThreadLocale();
+                this.userUILangID.Text = this.userLangID.ToString();
+                this.sysLangID.Text = this.systemLangID.ToString();
+                this.curThdLangID.Text = this.regionLangID.ToString();
+                this.userUILangNameLbl.Text = languageName(this.userLangID);
+                this.sysLangNameLbl.Text = languageName(this.systemLangID);
+                this.regionalLangNameLbl.Text = languageName(this.regionLangID);
+
+                this.piSDK = new PISDK.PISDKClass();
+                this.iSDKOptions = this.piSDK;
+                NamedValue savedLanguage = this.iSDKOptions.GetEnvironmentOptions()["UILANGUAGE"];
+                // The codes are those okButton_Click stores; with none saved the user default applies.
+                this.langDefType = (savedLanguage == null) ? 1024 : Convert.ToInt32(savedLanguage.Value);
+                switch (this.langDefType)
+                {
+                    case 1024:
+                        this.CurrentLanguageCB.SelectedIndex = 0;
+                        this.langID = this.userLangID;
+                        break;
+                    case 2048:
+                        this.CurrentLanguageCB.SelectedIndex = 1;
+                        this.langID = this.systemLangID;
+                        break;
+                    case 1048575:
+                        this.CurrentLanguageCB.SelectedIndex = 2;
+                        this.langID = this.regionLangID;
+                        break;
+                    default:
+                        this.CurrentLanguageCB.SelectedIndex = 3;
+                        this.langID = this.langDefType;
+                        break;
+                }
+                this.currentLanguageID.Text = this.langID.ToString();
+                this.currentLanguageID.Enabled = (this.CurrentLanguageCB.SelectedIndex == 3);
+                this.currentLangNameLbl.Text = this.selLangNameLbl.Text = languageName(this.langID);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(About_PISDK.Properties.Resources.Main_LangSetup + " - " + ex.Message,
+                    About_PISDK.Properties.Resources.AboutBox_Err,
+                    MessageBoxButtons.OK);
+            }
+            this.isFormLoading = false;
+        }
+
+        private static string languageName(int lcid)
+        {
+            return "(" + new CultureInfo(lcid, false).TwoLetterISOLanguageName + ")";
         }
 
         /// <summary>
