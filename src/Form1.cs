@@ -190,8 +190,6 @@ namespace About_PISDK
                 Properties.Settings.Default.Size = this.Size;
                 Properties.Settings.Default.SplitDistance = splitContainer1.SplitterDistance;
 
-                Properties.Settings.Default.Save();
-
                 if (this.WindowState == FormWindowState.Normal)
                 {
                     System.Drawing.Point pt = Location;
@@ -200,6 +198,8 @@ namespace About_PISDK
                     if (pt.X > 0 && pt.Y > 0)
                         Properties.Settings.Default.FormStartPosition = pt;
                 }
+
+                Properties.Settings.Default.Save();
             }
             catch (Exception ex1) 
             {
@@ -216,14 +216,14 @@ namespace About_PISDK
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
+            // Clicking the already active button changes nothing.
+            if (sender.Equals(activeButton))
+                return;
+
             // The selection made the last time the other group was shown, so switching back
             // restores it.
             TreeNode currentSelectedNode = lastSelectedNode;
             lastSelectedNode = treeView1.SelectedNode;
-
-            // Clicking the already active button changes nothing.
-            if (sender.Equals(activeButton))
-                return;
 
             activeButton = (Button)sender;
             // The idle colour matches the tree background set in the designer. Only the active

@@ -66,7 +66,7 @@ namespace About_PISDK
             {
                 kstCleanBtn.Enabled = true;
                 if (l_sRTF.Equals(string.Empty) == false)
-                    l_sRTF = l_sRTF + @"\par";
+                    l_sRTF = l_sRTF + @"\par ";
                 l_sRTF = l_sRTF + Properties.Resources.KSTCLN_Text2;
 
             }
@@ -74,13 +74,13 @@ namespace About_PISDK
             {
                 kstCleanBtn.Enabled = true;
                 if (l_sRTF.Equals(string.Empty) == false)
-                    l_sRTF = l_sRTF + @"\par";
+                    l_sRTF = l_sRTF + @"\par ";
                 l_sRTF = l_sRTF + Properties.Resources.KSTCLN_Text3;
             }
 
             // The resource texts are spliced into RTF as they are, so braces and backslashes in
             // them act as RTF markup.
-            l_sRTF = @"{\rtf1\viewkind4\uc1\pard" + l_sRTF + "}";
+            l_sRTF = @"{\rtf1\viewkind4\uc1\pard " + l_sRTF + "}";
             kstCleanDescriptionTB.Rtf = l_sRTF;
         }
 

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Text;
 using System.Windows.Forms;
 
@@ -48,8 +47,6 @@ namespace About_PISDK
             importButton.Enabled = false;
             try
             {
-                if (!File.Exists(fileName))
-                    throw new FileNotFoundException("The file " + fileName + " does not exist.");
                 int count;
                 if (!int.TryParse(readValue("NUM_SERVERS", "NUM", fileName), out count) || count < 1)
                     throw new FormatException(fileName + " has no server count in its [NUM_SERVERS] section.");

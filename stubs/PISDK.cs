@@ -151,10 +151,15 @@ namespace PISDK
     /// <summary>The known servers table, read from the registry at each use.</summary>
     public class Servers : IEnumerable, IRefresh2
     {
+        /// <summary>The server names in the order the Windows registry gives them, by name.</summary>
         private static string[] Names()
         {
             using (RegistryKey key = SDKStore.Open(SDKStore.ServersKey))
-                return key.GetSubKeyNames();
+            {
+                string[] names = key.GetSubKeyNames();
+                Array.Sort(names, StringComparer.OrdinalIgnoreCase);
+                return names;
+            }
         }
 
         public int Count { get { return Names().Length; } }
