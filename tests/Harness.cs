@@ -150,6 +150,18 @@ namespace About_PISDK.Tests
             };
         }
 
+        /// <summary>Shows the main window and opens a page of its tree: the page'th node of the SDK
+        /// group, or of the tools group after its side button.</summary>
+        public static T OpenPage<T>(Form1 form, bool tools, int page) where T : Control
+        {
+            form.Show();
+            if (tools)
+                Get<Button>(form, "sdkToolsButton").PerformClick();
+            TreeView tree = Get<TreeView>(form, "treeView1");
+            tree.SelectedNode = tree.Nodes[0].Nodes[page];
+            return (T)Get<SplitContainer>(form, "splitContainer1").Panel2.Controls[typeof(T).Name];
+        }
+
         /// <summary>Lets the forms handle what is queued.</summary>
         public static void Pump()
         {

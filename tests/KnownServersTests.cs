@@ -93,10 +93,9 @@ namespace About_PISDK.Tests
             using (RegistryKey aliases = Registry.LocalMachine.CreateSubKey(Harness.SDKKey + @"\Aliases"))
                 aliases.SetValue("oldname", "retired");
 
-            using (KSTCleanUpFrm dialog = new KSTCleanUpFrm())
+            using (Form1 form = new Form1())
             {
-                dialog.Show();
-                KSTCleanUpCtrl panel = Harness.Get<KSTCleanUpCtrl>(dialog, "kstCleanUpCtrl");
+                KSTCleanUpCtrl panel = Harness.OpenPage<KSTCleanUpCtrl>(form, true, 2);
                 Button clean = Harness.Get<Button>(panel, "kstCleanBtn");
                 CheckBox orphans = Harness.Get<CheckBox>(panel, "kstRemoveOrphansCB");
                 Assert.False(clean.Enabled);
@@ -107,18 +106,13 @@ namespace About_PISDK.Tests
                 Assert.False(clean.Enabled);
 
                 orphans.Checked = true;
-                List<string> titles = Harness.Answer(() => clean.PerformClick(), form => Harness.Press(form));
+                List<string> titles = Harness.Answer(() => clean.PerformClick(), dialog => Harness.Press(dialog));
                 Assert.Equal(new[] { Properties.Resources.KSTCLN_TITLE }, titles);
-            }
-            Assert.Equal(0, sdk.Servers.Aliases.Count);
-            Assert.NotNull(sdk.Servers["gamma"]);
+                Assert.Equal(0, sdk.Servers.Aliases.Count);
+                Assert.NotNull(sdk.Servers["gamma"]);
 
-            using (Form1 form = new Form1())
-            {
-                form.Show();
-                TreeView tree = Harness.Get<TreeView>(form, "treeView1");
-                tree.SelectedNode = tree.Nodes[0].Nodes[3];
-                Control viewer = Harness.Get<SplitContainer>(form, "splitContainer1").Panel2.Controls["MsgLogViewer"];
+                Harness.Get<Button>(form, "piSDKButton").PerformClick();
+                Control viewer = Harness.OpenPage<OSIsoft.PISDKControls.MsgLogViewer>(form, false, 3);
                 Assert.Contains("KSTCleanup: Removed alias oldname of absent server retired", viewer.Controls[0].Text);
             }
         }

@@ -117,18 +117,15 @@ namespace About_PISDK.Tests
         {
             PISDK.PISDKClass sdk = new PISDK.PISDKClass();
             sdk.Servers.Add("menuserver");
-            using (Form1 form = Start())
+            using (Form1 form = new Form1())
             {
-                TreeView tree = Harness.Get<TreeView>(form, "treeView1");
+                Control manager = Harness.OpenPage<OSIsoft.PISDKControls.ConnectionManager>(form, false, 1);
                 ToolStripItemCollection menus = Harness.Get<MenuStrip>(form, "menuStrip1").Items;
-                tree.SelectedNode = tree.Nodes[0].Nodes[1];
-                Harness.Pump();
                 Assert.Equal(5, menus.Count);
                 Assert.Equal("&Connections", menus[3].Text);
-                ListView servers = (ListView)Harness.Get<SplitContainer>(form, "splitContainer1").Panel2.Controls["ConnectionManager"].Controls[0];
-                Assert.Contains(servers.Items.Cast(), item => item.Text == "menuserver");
+                Assert.Contains(((ListView)manager.Controls[0]).Items.Cast(), item => item.Text == "menuserver");
 
-                tree.SelectedNode = tree.Nodes[0].Nodes[0];
+                Harness.OpenPage<MainPanel>(form, false, 0);
                 Assert.Equal(4, menus.Count);
                 Assert.Equal("&Help", menus[3].Text);
             }

@@ -97,10 +97,9 @@ namespace About_PISDK.Tests
         [InlineData("", "Enter an error number, such as 1722 or -2147467259.")]
         public void ErrorLookupAnswersANumberFromTheShippedList(string entry, string text)
         {
-            using (ErrorLookupDlg dialog = new ErrorLookupDlg())
+            using (Form1 form = new Form1())
             {
-                dialog.Show();
-                ErrorLookupCtrl lookup = Harness.Get<ErrorLookupCtrl>(dialog, "errorLookupCtrl");
+                ErrorLookupCtrl lookup = Harness.OpenPage<ErrorLookupCtrl>(form, true, 0);
                 Harness.Get<TextBox>(lookup, "errorNumberTB").Text = entry;
                 Harness.Get<Button>(lookup, "lookupButton").PerformClick();
                 Assert.Equal(text, Harness.Get<TextBox>(lookup, "errorTextTB").Text);

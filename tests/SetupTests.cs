@@ -21,16 +21,6 @@ namespace About_PISDK.Tests
                 return key.GetValue(name);
         }
 
-        /// <summary>The tracing page of a started main window, as its tree opens it.</summary>
-        private static TracingSetup OpenTracing(Form1 form)
-        {
-            form.Show();
-            Harness.Get<Button>(form, "sdkToolsButton").PerformClick();
-            TreeView tree = Harness.Get<TreeView>(form, "treeView1");
-            tree.SelectedNode = tree.Nodes[0].Nodes[1];
-            return (TracingSetup)Harness.Get<SplitContainer>(form, "splitContainer1").Panel2.Controls["TracingSetup"];
-        }
-
         /// <summary>Chooses another page, which asks about unsaved tracing values; the answer is No.</summary>
         private static List<string> LeaveTracing(Form1 form)
         {
@@ -44,7 +34,7 @@ namespace About_PISDK.Tests
             string savedUntil;
             using (Form1 form = new Form1())
             {
-                TracingSetup panel = OpenTracing(form);
+                TracingSetup panel = Harness.OpenPage<TracingSetup>(form, true, 1);
                 TextBox until = Harness.Get<TextBox>(panel, "traceUntil");
                 until.Text = "*+10m";
                 Harness.Get<TextBox>(panel, "traceLevel").Text = "5";
@@ -62,7 +52,7 @@ namespace About_PISDK.Tests
             }
             using (Form1 form = new Form1())
             {
-                TracingSetup panel = OpenTracing(form);
+                TracingSetup panel = Harness.OpenPage<TracingSetup>(form, true, 1);
                 Assert.Equal(savedUntil, Harness.Get<TextBox>(panel, "traceUntil").Text);
                 Assert.Equal("5", Harness.Get<TextBox>(panel, "traceLevel").Text);
                 Assert.Equal(2, Harness.Get<ComboBox>(panel, "traceDepth").SelectedIndex);
@@ -85,7 +75,7 @@ namespace About_PISDK.Tests
             Registry.LocalMachine.OpenSubKey(Harness.SDKKey, true).DeleteValue("TRACELEVEL", false);
             using (Form1 form = new Form1())
             {
-                TracingSetup panel = OpenTracing(form);
+                TracingSetup panel = Harness.OpenPage<TracingSetup>(form, true, 1);
                 Harness.Get<TextBox>(panel, field).Text = entry;
                 List<string> titles = Harness.Answer(() => Harness.Get<Button>(panel, "saveButton").PerformClick(), dialog => Harness.Press(dialog));
                 Assert.Equal(new[] { Properties.Resources.AboutBox_Err }, titles);
