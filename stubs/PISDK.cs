@@ -208,8 +208,6 @@ namespace PISDK
         /// <summary>Adds a server with the default path and port, or gives the one already there.</summary>
         public Server Add(string name)
         {
-            if (string.IsNullOrEmpty(name) || name.IndexOf('\\') >= 0)
-                throw new ArgumentException("Not a server name: '" + name + "'");
             Server server = this[name];
             if (server != null)
                 return server;
@@ -342,8 +340,6 @@ namespace PISDKRegistry
 
         public void KSTModify(int flags, ref object finalPercent)
         {
-            if (sdkKey == null)
-                throw new InvalidOperationException("Load the registry before modifying the known servers table.");
             int changes = 0;
             using (RegistryKey servers = SDKStore.Open(SDKStore.ServersKey))
             using (RegistryKey aliases = SDKStore.Open(SDKStore.AliasesKey))
