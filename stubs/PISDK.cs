@@ -205,7 +205,8 @@ namespace PISDK
             }
         }
 
-        /// <summary>Adds a server with the default path and port, or gives the one already there.</summary>
+        /// <summary>Adds a server with the default path and port, or gives the one already there. A
+        /// table without a default server takes the added one as its default.</summary>
         public Server Add(string name)
         {
             Server server = this[name];
@@ -213,6 +214,8 @@ namespace PISDK
                 return server;
             server = new Server(name);
             server.Port = SDKStore.DefaultPort;
+            if (DefaultServer == null)
+                DefaultServer = server;
             return server;
         }
 
@@ -313,12 +316,12 @@ namespace PISDKRegistry
     /// servers, 4 removes every server. While logging is on, each change is a line of the log.</summary>
     public class PISDKRegClass : IPISDKReg
     {
-        private RegistryKey sdkKey;
         private string logFile;
 
+        /// <summary>Each clean opens the keys it uses, since a key kept open under Mono does not see
+        /// values written later through other keys; so there is nothing to load.</summary>
         public void Load()
         {
-            sdkKey = SDKStore.Open(SDKStore.SDKKey);
         }
 
         public void KSTLogging(int on, string logFile, ref string finalLogFile)
@@ -343,6 +346,7 @@ namespace PISDKRegistry
             int changes = 0;
             using (RegistryKey servers = SDKStore.Open(SDKStore.ServersKey))
             using (RegistryKey aliases = SDKStore.Open(SDKStore.AliasesKey))
+            using (RegistryKey sdkKey = SDKStore.Open(SDKStore.SDKKey))
             {
                 if ((flags & 4) != 0)
                 {

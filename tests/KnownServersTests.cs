@@ -110,10 +110,14 @@ namespace About_PISDK.Tests
                 Assert.Equal(new[] { Properties.Resources.KSTCLN_TITLE }, titles);
                 Assert.Equal(0, sdk.Servers.Aliases.Count);
                 Assert.NotNull(sdk.Servers["gamma"]);
+                // gamma, added to an empty table, is its default until a second clean removes every server.
+                Harness.Get<CheckBox>(panel, "kstRemoveServersCB").Checked = true;
+                Harness.Answer(() => clean.PerformClick(), dialog => Harness.Press(dialog));
 
                 Harness.Get<Button>(form, "piSDKButton").PerformClick();
                 Control viewer = Harness.OpenPage<OSIsoft.PISDKControls.MsgLogViewer>(form, false, 3);
                 Assert.Contains("KSTCleanup: Removed alias oldname of absent server retired", viewer.Controls[0].Text);
+                Assert.Contains("KSTCleanup: Cleared default server gamma", viewer.Controls[0].Text);
             }
         }
 
