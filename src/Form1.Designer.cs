@@ -269,6 +269,9 @@ namespace About_PISDK
             if (disposing && (components != null))
             {
                 components.Dispose();
+                // Mono's NotifyIcon does not join the container it is given; left to its
+                // finalizer, it can keep the process from ending.
+                aboutBoxNotifyIcon.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -774,9 +777,9 @@ namespace About_PISDK
             // splitContainer1.Panel1
             // 
             this.splitContainer1.Panel1.BackColor = System.Drawing.SystemColors.Control;
+            this.splitContainer1.Panel1.Controls.Add(this.treeView1);
             this.splitContainer1.Panel1.Controls.Add(this.piSDKButton);
             this.splitContainer1.Panel1.Controls.Add(this.sdkToolsButton);
-            this.splitContainer1.Panel1.Controls.Add(this.treeView1);
             this.f1HelpProvider.SetShowHelp(this.splitContainer1.Panel1, ((bool)(resources.GetObject("splitContainer1.Panel1.ShowHelp"))));
             // 
             // splitContainer1.Panel2

@@ -172,10 +172,18 @@ namespace About_PISDK
         }
 
         /// <summary>
-        /// Persists toolbar, tray, tree and splitter state for the next Form1_Load.
+        /// Persists toolbar, tray, tree and splitter state for the next Form1_Load. With
+        /// MinimizeOnClose on, the user's close minimizes the window instead; File > Exit and the
+        /// tray's Exit still close it.
         /// </summary>
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (minimizeOnClose && e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                WindowState = FormWindowState.Minimized;
+                return;
+            }
             try
             {
                 Properties.Settings.Default.ToolBarVisible = this.toolStrip2.Visible;
@@ -1010,7 +1018,8 @@ namespace About_PISDK
 
                 this.mainPage.EnableCheckTimer(false);
                 // The main page's check timer is turned off first so it stops before the form
-                // closes.
+                // closes, and MinimizeOnClose is cleared so the close is not turned into a minimize.
+                minimizeOnClose = false;
                 Close();
             }
         }

@@ -162,6 +162,36 @@ namespace About_PISDK.Tests
             return (T)Get<SplitContainer>(form, "splitContainer1").Panel2.Controls[typeof(T).Name];
         }
 
+        /// <summary>Lets the forms handle what comes in until the condition holds, for at most 5 s.</summary>
+        public static void WaitFor(Func<bool> condition)
+        {
+            for (int i = 0; i < 50 && !condition(); i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                Pump();
+            }
+        }
+
+        /// <summary>Runs the action under a window manager (openbox), which minimizing needs.</summary>
+        public static void UnderWindowManager(Action action)
+        {
+            string ready = Path.Combine(Root, "wm-ready");
+            using (System.Diagnostics.Process wm = System.Diagnostics.Process.Start("openbox", "--startup \"touch " + ready + "\""))
+            {
+                try
+                {
+                    WaitFor(() => File.Exists(ready));
+                    action();
+                }
+                finally
+                {
+                    wm.Kill();
+                    wm.WaitForExit();
+                    File.Delete(ready);
+                }
+            }
+        }
+
         /// <summary>Lets the forms handle what is queued.</summary>
         public static void Pump()
         {

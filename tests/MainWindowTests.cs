@@ -113,6 +113,42 @@ namespace About_PISDK.Tests
         }
 
         [Fact]
+        public void MinimizeOnCloseTurnsTheUsersCloseIntoAMinimizeWhileFileExitStillCloses()
+        {
+            Harness.UnderWindowManager(() =>
+            {
+                using (Form1 form = Start())
+                {
+                    Click(form, "minimizeOnCloseToolStripMenuItem");
+                    form.Close();
+                    Harness.WaitFor(() => form.WindowState == FormWindowState.Minimized);
+                    Assert.False(form.IsDisposed);
+                    Assert.Equal(FormWindowState.Minimized, form.WindowState);
+
+                    Click(form, "exittTooMenuItem");
+                    Assert.True(form.IsDisposed);
+                }
+            });
+        }
+
+        [Fact]
+        public void MinimizeToTrayLeavesTheTaskbarAndKeepsTheSideButtonsInSight()
+        {
+            Harness.UnderWindowManager(() =>
+            {
+                using (Form1 form = Start())
+                {
+                    Click(form, "minimizeToTrayToolStripMenuItem");
+                    form.WindowState = FormWindowState.Minimized;
+                    Harness.WaitFor(() => !form.ShowInTaskbar);
+                    Assert.False(form.ShowInTaskbar);
+                    // The taskbar change recreates the window; the side buttons stay clear of the tree.
+                    Assert.True(Harness.Get<TreeView>(form, "treeView1").Bottom <= Harness.Get<Button>(form, "piSDKButton").Top);
+                }
+            });
+        }
+
+        [Fact]
         public void ConnectionsPageGivesTheMenuStripItsMenuUntilAnotherPageIsChosen()
         {
             PISDK.PISDKClass sdk = new PISDK.PISDKClass();
@@ -142,8 +178,7 @@ namespace About_PISDK.Tests
             using (Form1 form = Start())
             {
                 Click(form, "contentsMenuItem");
-                for (int i = 0; i < 50 && !System.IO.File.Exists(log); i++)
-                    System.Threading.Thread.Sleep(100);
+                Harness.WaitFor(() => System.IO.File.Exists(log));
                 Assert.Equal(System.IO.Path.Combine(System.IO.Path.Combine(Harness.Home + "/", "Help"), "PISDKUtility.chm"), System.IO.File.ReadAllText(log).Trim());
             }
         }
