@@ -141,7 +141,7 @@ namespace About_PISDK
                 if (mnuItem.Name.Equals(installedAssembliesToolStripMenuItem.Name))
                 {
                     installedFilesToolStripMenuItem.Checked = false;
-                    sdkFileList.Columns[2].Text = Properties.Resources.FileVers_Column3AltText;
+                    sdkFileList.Columns[2].Text = installedAssembliesToolStripMenuItem.Checked ? Properties.Resources.FileVers_Column3AltText : column3Text;
                 }
                 else
                 {

@@ -237,12 +237,12 @@ namespace About_PISDK
         public bool MinimizedIconOnly { get { return minimizedIconOnly; } set {
             if (this.IsDisposed)
                 throw new ObjectDisposedException(this.Name);
-            minimizedIconOnly = value; this.minimizedIconOnlyToolStripMenuItem.Checked = value;
             if (value != minimizedIconOnly)
             {
                 if (connectionStats != null)
                     connectionStats.Clear();
             }
+            minimizedIconOnly = value; this.minimizedIconOnlyToolStripMenuItem.Checked = value;
             if (WindowState != FormWindowState.Minimized)
                 aboutBoxNotifyIcon.Visible = !minimizedIconOnly;
         } }

@@ -79,18 +79,18 @@ namespace About_PISDK
 
                 System.Drawing.Point pt = Properties.Settings.Default.FormStartPosition;
                 // An X of -1 is taken to mean no position was saved, so the form is centred in the
-                // working area of its screen.
+                // working area of its screen, at the saved size that it takes below.
                 if (pt.X == -1)
                 {
                     Rectangle workingArea = Screen.GetWorkingArea(this);
                     // Example: a 1040-pixel-high working area at top 0 and a 452-pixel form give Y
                     // = (1040 - 452) / 2 = 294. A form taller than the area would go negative, so
                     // it is clamped to 0.
-                    pt.Y = workingArea.Top + (workingArea.Height - this.Height)/2;
+                    pt.Y = workingArea.Top + (workingArea.Height - Properties.Settings.Default.Size.Height)/2;
                     if (pt.Y < 0) pt.Y = 0;
                     // Example: a 1920-pixel-wide area and an 800-pixel form give X = 560, also
                     // clamped at 0.
-                    pt.X = workingArea.Left + (workingArea.Width - this.Width)/2;
+                    pt.X = workingArea.Left + (workingArea.Width - Properties.Settings.Default.Size.Width)/2;
                     if (pt.X < 0) pt.X = 0;
                 }
                 this.Location = pt;
@@ -654,6 +654,7 @@ namespace About_PISDK
             // registry value.
             RegistryKey key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Shared Tools\\MSInfo");
             string path = (string)key.GetValue("path");
+            key.Close();
             Interaction.Shell(path, AppWinStyle.NormalFocus, false, -1);
         }
 
@@ -700,13 +701,14 @@ namespace About_PISDK
             DialogResult result = saveFile.ShowDialog(this);
             if (result == DialogResult.OK)
             {
+                StreamWriter writer = null;
                 try
                 {
                     PISDK.Servers piServers = this.piSDK.Servers;
 
                     PISDK.NamedValues namedValues = this.piSDK.Servers.Aliases;
 
-                    StreamWriter writer = new StreamWriter(saveFile.OpenFile());
+                    writer = new StreamWriter(saveFile.OpenFile());
                     writer.WriteLine("; Exported Known Servers Table - " + DateTime.Now.ToString());
 
                     writer.WriteLine("[NUM_SERVERS]");
@@ -782,6 +784,9 @@ namespace About_PISDK
                 {
                     MessageBox.Show(this, ex1.Message, Properties.Resources.AboutBox_Err,
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    // The file is released after a failed export too.
+                    if (writer != null)
+                        writer.Close();
                 }
             }
         }

@@ -86,12 +86,6 @@ namespace About_PISDK
 
         private void kstCleanBtn_Click(object sender, EventArgs e)
         {
-            if (pisdkReg == null)
-            {
-                pisdkReg = new PISDKRegClass();
-                pisdkReg.Load();
-            }
-
             IRefresh2 oRefreshSvr = (IRefresh2)piSDK.Servers;
 
             // The option bits are 1 for general cleanup, 2 for orphans and 4 for servers. Orphans
@@ -107,6 +101,14 @@ namespace About_PISDK
             Cursor l_oSavedCursor = Cursor.Current;
             try
             {
+                // Kept only once loaded, so a failed load is tried again on the next click.
+                if (pisdkReg == null)
+                {
+                    IPISDKReg l_oReg = new PISDKRegClass();
+                    l_oReg.Load();
+                    pisdkReg = l_oReg;
+                }
+
                 //Don't Worry about Point Attributes for now
                 if (kstGenCleanupCB.Checked == true)
                     l_iFlags = l_iFlags + 1;
@@ -145,8 +147,14 @@ namespace About_PISDK
                     // Logging is switched on just around KSTModify. The file is read only after
                     // logging is switched off again.
                     pisdkReg.KSTLogging(1, "", ref l_sFinalPercent);
-                    pisdkReg.KSTModify(l_iFlags, ref l_objFinalPercent);
-                    pisdkReg.KSTLogging(0, "", ref l_sFinalPercent);
+                    try
+                    {
+                        pisdkReg.KSTModify(l_iFlags, ref l_objFinalPercent);
+                    }
+                    finally
+                    {
+                        pisdkReg.KSTLogging(0, "", ref l_sFinalPercent);
+                    }
                     if (oRefreshSvr != null)
                     {
                         oRefreshSvr.RefreshToDepth(2);
@@ -186,7 +194,7 @@ namespace About_PISDK
 
                             //Now loop through the lines from the...
                             //file until the end is reached
-                            while (l_sLine != null && l_sLine.Equals(string.Empty) == false)
+                            while (l_sLine != null)
                             {
                                 piSDK.MessageLog.PutString("KSTCleanup: " + l_sLine);
                                 l_sLine = "";
@@ -216,6 +224,7 @@ namespace About_PISDK
 
                 MessageBox.Show(this, string.Format(About_PISDK.Properties.Resources.KSTCLN_FailTitle, l_ex.Message), About_PISDK.Properties.Resources.AboutBox_Err, MessageBoxButtons.OK);
             }
+            kstCleanBtn.Enabled = true;
         }
 
         private void KSTCleanUpCtrl_Resize(object sender, EventArgs e)

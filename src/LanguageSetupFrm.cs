@@ -113,9 +113,20 @@ namespace About_PISDK
             this.isFormLoading = false;
         }
 
+        /// <summary>
+        /// The two-letter name in brackets; an LCID that names no culture, such as 0 or 12345,
+        /// gets none.
+        /// </summary>
         private static string languageName(int lcid)
         {
-            return "(" + new CultureInfo(lcid, false).TwoLetterISOLanguageName + ")";
+            try
+            {
+                return "(" + new CultureInfo(lcid, false).TwoLetterISOLanguageName + ")";
+            }
+            catch (ArgumentException)
+            {
+                return string.Empty;
+            }
         }
 
         /// <summary>
@@ -153,9 +164,7 @@ namespace About_PISDK
                         break;
                 }
                 //update language name (2characters in brackets)
-                this.selLangNameLbl.Text = "(" +
-                    new CultureInfo(this.langID, false).TwoLetterISOLanguageName +
-                    ")";
+                this.selLangNameLbl.Text = languageName(this.langID);
             }
         }
 
@@ -171,9 +180,7 @@ namespace About_PISDK
             {
                 // TryParse runs only when the first two conditions hold. A failed parse sets
                 // langID to 0 and skips this block.
-                this.selLangNameLbl.Text = "(" +
-                    new CultureInfo(langID, false).TwoLetterISOLanguageName +
-                    ")";
+                this.selLangNameLbl.Text = languageName(langID);
                 //update current language name to new value too. it seems natural.                
                 this.currentLangNameLbl.Text = this.selLangNameLbl.Text;
             }

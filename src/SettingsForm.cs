@@ -63,9 +63,11 @@ namespace About_PISDK
         /// <param name="e">event</param>
         private void enabledCB_CheckedChanged(object sender, EventArgs e)
         {
-            // There is no isLoaded check here, so a false SvcEnabled read at load also enables
-            // Save.
-            this.saveButton.Enabled = true;
+            // loadSettings sets the box during load; the guard keeps Save disabled for that change.
+            if (isLoaded)
+            {
+                this.saveButton.Enabled = true;
+            }
             Properties.Settings.Default.SvcEnabled = enabledCB.Checked;
             toolStripStatusLbl.Text = "";
         }
@@ -119,7 +121,8 @@ namespace About_PISDK
                 // non-digits or values outside the int range. The file gets the raw text, not the
                 // parsed number.
                 Properties.Settings.Default.SrvcScanInterval = Int32.Parse(scanIntrvTxt.Text);
-                this.saveSettinsg();
+                if (!this.saveSettinsg())
+                    toolStripStatusLbl.Text = "Failed to save the settings";
             }
             catch (Exception ex)
             {
@@ -147,6 +150,7 @@ namespace About_PISDK
             // The layout written here is what loadSettings expects: each key's value sits alone on
             // the line right after its setting line.
             bool bSucces = true;
+            StreamWriter tmpOut = null;
             try
             {
                 String tmpCDIR = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
@@ -154,7 +158,7 @@ namespace About_PISDK
                 Directory.CreateDirectory(tmpCDIR);
                 tmpCDIR = Path.Combine(tmpCDIR, "PISysSynchSvc.config");
 
-                StreamWriter tmpOut = File.CreateText(tmpCDIR);
+                tmpOut = File.CreateText(tmpCDIR);
                 tmpOut.WriteLine("<?xml version=\"1.0\" encoding=\"utf-8\"?>");
                 tmpOut.WriteLine("<configuration>");
                 tmpOut.WriteLine("   <setting name=\"AutoStartMode\" serializeAs=\"String\">");
@@ -175,6 +179,9 @@ namespace About_PISDK
             catch (Exception) 
             {
                 bSucces = false;
+                // A failed write still releases the file.
+                if (tmpOut != null)
+                    tmpOut.Close();
             }
 
             return bSucces;
@@ -232,7 +239,7 @@ namespace About_PISDK
                 do
                 {
                     s = tmpIn.ReadLine();
-                } while (!s.ToLower().Contains("scaninterval"));
+                } while (!s.ToLowerInvariant().Contains("scaninterval"));
                 //advance a line to read value
                 s = tmpIn.ReadLine();
                 // The value is taken between the first '>' and the next '<'. For "

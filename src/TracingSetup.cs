@@ -19,18 +19,18 @@ namespace About_PISDK
 
         #region Properties
         /// <summary>
-        /// The save button's enabled state doubles as this property's stored value, so it changes
-        /// along with the unsaved-edit state.
+        /// A read-only panel has its save button disabled; the button's enabled state is this
+        /// property's stored value, so it changes along with the unsaved-edit state.
         /// </summary>
         public bool ReadOnly
         {
             set
             {
-                saveButton.Enabled = value;
+                saveButton.Enabled = !value;
             }
             get
             {
-                return saveButton.Enabled;
+                return !saveButton.Enabled;
             }
         }
 
@@ -105,7 +105,11 @@ namespace About_PISDK
 
                 //save in the registry
                 if (!updateRegistry(lTraceUntil, lTraceLevel, lTraceDepth, lTraceOutputMode, fileName.Text))
+                {
                     MessageBox.Show(Properties.Resources.TRASUP_Fail, Properties.Resources.AboutBox_Err, MessageBoxButtons.OK);
+                    // Nothing was saved, so the panel stays dirty.
+                    return;
+                }
                 //set the date and time in place of the relative time value to have a clue
                 traceUntil.Text = timehandle.OutputString;
 
@@ -121,7 +125,7 @@ namespace About_PISDK
         {
             // A typed path preselects the dialog. Choosing the same folder again
             // (case-insensitive) does not mark the panel dirty.
-            folderBrowserDialog.RootFolder = Environment.SpecialFolder.DesktopDirectory;
+            folderBrowserDialog.RootFolder = Environment.SpecialFolder.Desktop;
             if (!(string.IsNullOrEmpty(fileName.Text)))
                 folderBrowserDialog.SelectedPath = fileName.Text;
             if (folderBrowserDialog.ShowDialog() == DialogResult.OK &&
@@ -224,7 +228,7 @@ namespace About_PISDK
                     string val = (string)keyValue;
                     fileName.Text = val;
                 }
-
+                key.Close();
             }
             catch (Exception e1)
             {
@@ -254,11 +258,12 @@ namespace About_PISDK
         private bool updateRegistry(int lTraceUntil, int lTraceLevel, int lTraceDepth, int lTraceOutputMode, string fileName)
         {
             bool status = false;
+            RegistryKey key = null;
             try
             {
                 // Writing under LocalMachine needs write access. A denial or a missing key throws,
                 // and the method returns false.
-                RegistryKey key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\PISystem\\PI-SDK\\1.0", true);
+                key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\PISystem\\PI-SDK\\1.0", true);
 
                 key.SetValue("TRACINGUNTIL", lTraceUntil, RegistryValueKind.DWord);
                 key.SetValue("TRACELEVEL", lTraceLevel, RegistryValueKind.DWord);
@@ -270,6 +275,11 @@ namespace About_PISDK
             catch (Exception ex)
             {
                 MessageBox.Show(string.Format(Properties.Resources.TRASUP_RegSave, ex.Message), Properties.Resources.AboutBox_Err, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                if (key != null)
+                    key.Close();
             }
             return status;
         }

@@ -67,6 +67,47 @@ namespace About_PISDK.Tests
             }
         }
 
+        [Fact]
+        public void TracingThatTheRegistryRefusesStaysUnsavedAndIsOfferedAgainOnLeaving()
+        {
+            using (Form1 form = new Form1())
+            {
+                TracingSetup panel = Harness.OpenPage<TracingSetup>(form, true, 1);
+                Harness.Get<TextBox>(panel, "traceLevel").Text = "5";
+                Registry.LocalMachine.DeleteSubKeyTree(Harness.SDKKey);
+                try
+                {
+                    List<string> titles = Harness.Answer(() => Harness.Get<Button>(panel, "saveButton").PerformClick(), dialog => Harness.Press(dialog));
+                    Assert.Equal(new[] { Properties.Resources.AboutBox_Err, Properties.Resources.AboutBox_Err }, titles);
+                    Assert.True(panel.IsDirty);
+                }
+                finally
+                {
+                    Registry.LocalMachine.CreateSubKey(Harness.SDKKey).Close();
+                }
+                Assert.Equal(new[] { Properties.Resources.TSInfo_Save_Title }, LeaveTracing(form));
+            }
+        }
+
+        [Fact]
+        public void TracingFolderBrowserReachesTheWholeComputer()
+        {
+            using (Form1 form = new Form1())
+            {
+                TracingSetup panel = Harness.OpenPage<TracingSetup>(form, true, 1);
+                int folders = -1;
+                Harness.Answer(() => Harness.Get<Button>(panel, "saveFolderBrowser").PerformClick(), dialog =>
+                {
+                    foreach (Control control in dialog.Controls)
+                        if (control is TreeView)
+                            folders = ((TreeView)control).Nodes[0].Nodes.Count;
+                    Harness.Press(dialog, "Cancel");
+                });
+                Assert.True(folders > 0);
+                LeaveTracing(form);
+            }
+        }
+
         [Theory]
         [InlineData("traceLevel", "ten")]
         [InlineData("traceUntil", "tomorrowish")]
@@ -106,7 +147,17 @@ namespace About_PISDK.Tests
                 Assert.Equal("1031", Harness.Get<TextBox>(dialog, "currentLanguageID").Text);
                 Assert.Equal("(de)", Harness.Get<Label>(dialog, "currentLangNameLbl").Text);
 
-                Harness.Get<TextBox>(dialog, "currentLanguageID").Text = "abc";
+                // An LCID that names no culture, or text (which leaves the ID at 0), gets no name.
+                TextBox lcid = Harness.Get<TextBox>(dialog, "currentLanguageID");
+                foreach (string entry in new[] { "12345", "abc" })
+                {
+                    lcid.Text = entry;
+                    Harness.Call(dialog, "currentLanguageID_Leave", lcid, EventArgs.Empty);
+                }
+                lcid.Text = "ab";
+                Assert.Equal("", Harness.Get<Label>(dialog, "selLangNameLbl").Text);
+
+                lcid.Text = "abc";
                 List<string> titles = Harness.Answer(() => Harness.Get<Button>(dialog, "okButton").PerformClick(), form => Harness.Press(form));
                 Assert.Equal(new[] { Properties.Resources.AboutBox_Err }, titles);
             }
@@ -133,6 +184,24 @@ namespace About_PISDK.Tests
             }
             string config = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "PISystem", "PISysSynchSvc.config");
             Assert.Contains("<value>15</value>", File.ReadAllText(config));
+
+            // A file that cannot be written is reported in the status bar.
+            File.Delete(config);
+            Directory.CreateDirectory(config);
+            try
+            {
+                using (SettingsForm settings = new SettingsForm())
+                {
+                    settings.Show();
+                    Harness.Get<TextBox>(settings, "scanIntrvTxt").Text = "20";
+                    Harness.Get<Button>(settings, "saveButton").PerformClick();
+                    Assert.Equal("Failed to save the settings", Harness.Get<ToolStripStatusLabel>(settings, "toolStripStatusLbl").Text);
+                }
+            }
+            finally
+            {
+                Directory.Delete(config);
+            }
         }
     }
 }

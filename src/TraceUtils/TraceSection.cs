@@ -56,16 +56,16 @@ namespace TraceUtils
             {
                 if (suffix.Length > 0)
                 {
-                    Trace.Write(string.Format("{0} {1} {2}", prefix, strmsg, suffix));
+                    Trace.WriteLine(string.Format("{0} {1} {2}", prefix, strmsg, suffix));
                 }
                 else
                 {
-                    Trace.Write(string.Format("{0} {1}", prefix, strmsg));
+                    Trace.WriteLine(string.Format("{0} {1}", prefix, strmsg));
                 }
             }
             else
             {
-                Trace.Write(string.Format("Missing args [{0}] [{1}]", prefix, strmsg));
+                Trace.WriteLine(string.Format("Missing args [{0}] [{1}]", prefix, strmsg));
             }
         }
     }
