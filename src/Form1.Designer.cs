@@ -29,7 +29,7 @@ namespace About_PISDK
 
         private Dictionary<string, int> connectionStats;
         
-        private bool areServicesInitilized = false;
+        private bool areServicesInitialized = false;
 
         private bool minimizeOnClose = false;
         private System.Windows.Forms.NotifyIcon aboutBoxNotifyIcon;
@@ -38,7 +38,7 @@ namespace About_PISDK
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem fileMenu;
         private System.Windows.Forms.ToolStripMenuItem connectionsMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem exittTooMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exitMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator19;
@@ -305,7 +305,7 @@ namespace About_PISDK
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.fileVersionMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator9 = new System.Windows.Forms.ToolStripSeparator();
-            this.exittTooMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.bufferingMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.bufferingMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolsMenu = new System.Windows.Forms.ToolStripMenuItem();
@@ -549,7 +549,7 @@ namespace About_PISDK
             this.toolStripSeparator1,
             this.fileVersionMenuItem,
             this.toolStripSeparator9,
-            this.exittTooMenuItem});
+            this.exitMenuItem});
             resources.ApplyResources(this.fileMenu, "fileMenu");
             this.fileMenu.Name = "fileMenu";
             // 
@@ -575,11 +575,11 @@ namespace About_PISDK
             this.toolStripSeparator9.Name = "toolStripSeparator9";
             resources.ApplyResources(this.toolStripSeparator9, "toolStripSeparator9");
             // 
-            // exittTooMenuItem
+            // exitMenuItem
             // 
-            this.exittTooMenuItem.Name = "exittTooMenuItem";
-            resources.ApplyResources(this.exittTooMenuItem, "exittTooMenuItem");
-            this.exittTooMenuItem.Click += new System.EventHandler(this.exittTooMenuItem_Click);
+            this.exitMenuItem.Name = "exitMenuItem";
+            resources.ApplyResources(this.exitMenuItem, "exitMenuItem");
+            this.exitMenuItem.Click += new System.EventHandler(this.exitMenuItem_Click);
             // 
             // bufferingMenu
             // 

@@ -256,9 +256,8 @@ namespace About_PISDK
                 }
                 treeView1.SelectedNode = currentSelectedNode;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string msg = ex.Message;
             }
             // The removed node is kept so the next click can swap it back in.
             hiddenTopNode = replacedNode;
@@ -578,9 +577,8 @@ namespace About_PISDK
             string osiDate;
             string piSdkVersion;
 
-            DateTime _date1 = piSDK.PISDKVersion.BuildDate;
             // The build date is formatted with the current culture.
-            osiDate = _date1.ToString();
+            osiDate = piSDK.PISDKVersion.BuildDate.ToString();
             piSdkVersion = piSDK.PISDKVersion.Version;
 
             string abt = "<html><head><meta http-equiv=Content-Type content=\"text/html; charset=windows-1252\">" + Environment.NewLine +
@@ -754,13 +752,13 @@ namespace About_PISDK
 
                     index = 1;
                     writer.WriteLine("[PI_DEFAULT_SERVER]");
-                    foreach (PISDK.Server _zServer in this.piSDK.Servers)
+                    foreach (PISDK.Server piServer in this.piSDK.Servers)
                     {
                         // Names are compared case-insensitively, and the loop ends at the first
                         // match, so this section holds at most one entry.
-                        if (piServers.DefaultServer.Name.Equals(_zServer.Name, StringComparison.InvariantCultureIgnoreCase))
+                        if (piServers.DefaultServer.Name.Equals(piServer.Name, StringComparison.InvariantCultureIgnoreCase))
                         {
-                            writer.WriteLine(index++.ToString() + " = " + _zServer.Name);
+                            writer.WriteLine(index++.ToString() + " = " + piServer.Name);
                             break;
                         }
                     }
@@ -768,13 +766,13 @@ namespace About_PISDK
 
                     index = 1;
                     writer.WriteLine("[PI_TYPE]");
-                    foreach (PISDK.Server _zServer in this.piSDK.Servers)
+                    foreach (PISDK.Server piServer in this.piSDK.Servers)
                     {
                         // Only servers on port 545 are listed, and the port number itself is
                         // written as the value.
-                        if (_zServer.Port == 545)
+                        if (piServer.Port == 545)
                         {
-                            writer.WriteLine(index++.ToString() + " = " + _zServer.Port.ToString());
+                            writer.WriteLine(index++.ToString() + " = " + piServer.Port.ToString());
                         }
                     }
                     writer.Flush();
@@ -879,7 +877,7 @@ namespace About_PISDK
 
         }
 
-        private void exittTooMenuItem_Click(object sender, EventArgs e)
+        private void exitMenuItem_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }
@@ -923,11 +921,11 @@ namespace About_PISDK
                     }
                     else if (isWPFLoaded)
                     {
-                        // checkIfWPFConrolIsVisible always returns true, so when isWPFLoaded is
+                        // checkIfWPFControlIsVisible always returns true, so when isWPFLoaded is
                         // set any other child becomes previousCtrl.
                         try
                         {
-                            if (checkIfWPFConrolIsVisible(pnlCtrl))
+                            if (checkIfWPFControlIsVisible(pnlCtrl))
                             {
                                 previousCtrl = pnlCtrl;
                             }
@@ -966,10 +964,9 @@ namespace About_PISDK
         }
 
 
-        private bool checkIfWPFConrolIsVisible(Control ctrl)
+        private bool checkIfWPFControlIsVisible(Control ctrl)
         {
-            bool ret = true;
-            return ret;
+            return true;
         }
 
         /// <summary>
@@ -1045,10 +1042,10 @@ namespace About_PISDK
         /// </summary>
         private void servicesToolStripMenuItem_DropDownOpened(object sender, EventArgs e)
         {
-            if (!areServicesInitilized)
+            if (!areServicesInitialized)
             {
                 this.initializePIServices();
-                areServicesInitilized = true;
+                areServicesInitialized = true;
             }
             else
             {

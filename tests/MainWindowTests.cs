@@ -125,7 +125,7 @@ namespace About_PISDK.Tests
                     Assert.False(form.IsDisposed);
                     Assert.Equal(FormWindowState.Minimized, form.WindowState);
 
-                    Click(form, "exittTooMenuItem");
+                    Click(form, "exitMenuItem");
                     Assert.True(form.IsDisposed);
                 }
             });
