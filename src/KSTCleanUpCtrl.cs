@@ -197,7 +197,6 @@ namespace About_PISDK
                             while (l_sLine != null)
                             {
                                 piSDK.MessageLog.PutString("KSTCleanup: " + l_sLine);
-                                l_sLine = "";
                                 l_sLine = streamReader.ReadLine();
                             }
                             streamReader.Close();

@@ -121,7 +121,7 @@ namespace About_PISDK
                 // non-digits or values outside the int range. The file gets the raw text, not the
                 // parsed number.
                 Properties.Settings.Default.SrvcScanInterval = Int32.Parse(scanIntrvTxt.Text);
-                if (!this.saveSettinsg())
+                if (!this.saveSettings())
                     toolStripStatusLbl.Text = "Failed to save the settings";
             }
             catch (Exception ex)
@@ -145,11 +145,11 @@ namespace About_PISDK
         /// simple helper function that writes settings to file
         /// </summary>
         /// <returns>success indicator</returns>
-        private bool saveSettinsg()
+        private bool saveSettings()
         {
             // The layout written here is what loadSettings expects: each key's value sits alone on
             // the line right after its setting line.
-            bool bSucces = true;
+            bool bSuccess = true;
             StreamWriter tmpOut = null;
             try
             {
@@ -173,18 +173,17 @@ namespace About_PISDK
                 tmpOut.WriteLine("</configuration>");
                 tmpOut.Flush();
                 tmpOut.Close();
-                tmpOut.Close();
                 toolStripStatusLbl.Text = "";
             }
             catch (Exception) 
             {
-                bSucces = false;
+                bSuccess = false;
                 // A failed write still releases the file.
                 if (tmpOut != null)
                     tmpOut.Close();
             }
 
-            return bSucces;
+            return bSuccess;
         }
 
         /// <summary>
@@ -193,7 +192,7 @@ namespace About_PISDK
         /// <returns>success indicator</returns>
         private bool loadSettings()
         {
-            bool bSucces = true;
+            bool bSuccess = true;
             bool bAuto = true;
             bool bEnabled = true;
 
@@ -224,7 +223,7 @@ namespace About_PISDK
                     bAuto = false;
                 }
                 // Each search resumes where the previous one stopped, so the keys must appear in
-                // the file in the order saveSettinsg writes them: AutoStartMode, SvcEnabled,
+                // the file in the order saveSettings writes them: AutoStartMode, SvcEnabled,
                 // ScanInterval.
                 do
                 {
@@ -256,7 +255,7 @@ namespace About_PISDK
             }
             catch (Exception)
             {
-                bSucces = false;
+                bSuccess = false;
             }
 
             try
@@ -274,7 +273,7 @@ namespace About_PISDK
             Properties.Settings.Default.AutoStartMode = this.autoStartCB.Checked;
             Properties.Settings.Default.SvcEnabled = this.enabledCB.Checked;
 
-            return bSucces;
+            return bSuccess;
         }
     }
 }

@@ -155,8 +155,7 @@ namespace About_PISDK
             {
                 if (saveButton.Enabled == true)
                 {
-                    string sqlErrorText = Properties.Resources.Trace_Unsaved_Text;
-                    DialogResult result = MessageBox.Show(this, sqlErrorText, Properties.Resources.TSInfo_Save_Title, MessageBoxButtons.YesNo);
+                    DialogResult result = MessageBox.Show(this, Properties.Resources.Trace_Unsaved_Text, Properties.Resources.TSInfo_Save_Title, MessageBoxButtons.YesNo);
                     if (result == DialogResult.Yes)
                     {
                         saveButton_Click(sender, e);
