@@ -206,10 +206,7 @@ namespace About_PISDK
                     
                     while (true)
                     {
-                        // Reset loop variables
-                        string displayName = "";
-                        string item3 = "";
-                        displayName = enumObj.GetNextAssembly();
+                        string displayName = enumObj.GetNextAssembly();
 
                         // Exit loop when no more items are found
                         if (String.IsNullOrEmpty(displayName))
@@ -217,12 +214,12 @@ namespace About_PISDK
                             break;
                         }
 
-                        // Cache item 3 data
-                        item3 = GACWrapper.AssemblyCache.QueryAssemblyInfo(displayName);
+                        // The assembly's path, for the fourth column
+                        string assemblyPath = GACWrapper.AssemblyCache.QueryAssemblyInfo(displayName);
                         
-                        // Splt up version info and output to listview
+                        // Split up version info and output to listview
 
-                        string[] displayNameArray = ((String)displayName).Split(',');
+                        string[] displayNameArray = displayName.Split(',');
                         // The simple name is the text before the first comma of the display name
                         // "Name, Version=..., Culture=..., PublicKeyToken=...,
                         // processorArchitecture=...". It is what the 64-bit exclusion list is
@@ -258,9 +255,9 @@ namespace About_PISDK
                         }
                         // The path goes in only while its column is visible. Otherwise a blank
                         // keeps the row's cell count.
-                        if (!String.IsNullOrEmpty(item3) && sdkFileList.Columns[3].Width > 0)
+                        if (!String.IsNullOrEmpty(assemblyPath) && sdkFileList.Columns[3].Width > 0)
                         {
-                          li.SubItems.Add(item3);
+                          li.SubItems.Add(assemblyPath);
                         }
                         else
                         {
@@ -326,7 +323,6 @@ namespace About_PISDK
                         li.SubItems.Add(regPath);
                      
                         // Registered files may not be in the same PISDK folder
-                        DirectoryInfo regFolder = new DirectoryInfo(regPath);
                         FileVersionInfo regFVI = FileVersionInfo.GetVersionInfo(fi.FullName);
                         li.SubItems.Add(regFVI.FileVersion);
                     }
@@ -356,8 +352,6 @@ namespace About_PISDK
 
                 if (filesFound != null && filesFound.Length > 0)
                 {
-                    fvi = null;
-
                     // Position 2 of clsIDArray is the entry for pitimeserver.dll.
                     string regPath = getRegisteredPath(clsIDArray[2], useWow6432);
 
